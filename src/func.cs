@@ -28,7 +28,7 @@ namespace ganri {
             for (i = 0; i < nen * 12; i++) {
                 m1 *= rate;
             }
-            ryogaku1 = (decimal)gankin * (100 - bonus) / (decimal)100 * wari1 * m1 / (m1 - 1);
+            ryogaku1 = (decimal)gankin * (100 - bonus) / 100 * wari1 * m1 / (m1 - 1);
 
             // ボーナス返済金額
             decimal wari2, rate2, m3, ryogaku2;
@@ -39,13 +39,13 @@ namespace ganri {
             for (i = 0; i < nen * 2; i++) {
                 m3 *= rate2;
             }
-            ryogaku2 = (decimal)gankin * bonus / (decimal)100 * wari2 * m3 / (m3 - 1);
+            ryogaku2 = (decimal)gankin * bonus / 100 * wari2 * m3 / (m3 - 1);
             Bonus = (int)System.Math.Floor(ryogaku2);
 
             // 毎月の残金額
             decimal sum1, sum2;
-            sum1 = (decimal)gankin * (100 - bonus) / (decimal)100;
-            sum2 = (decimal)gankin * bonus / (decimal)100;
+            sum1 = (decimal)gankin * (100 - bonus) / 100;
+            sum2 = (decimal)gankin * bonus / 100;
 			// 計算
             for (i = 1; i <= 35; i++) {
                 for (j = 1; j <= 12; j++) {
