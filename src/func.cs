@@ -31,15 +31,15 @@ namespace ganri {
             ryogaku1 = (decimal)gankin * (100 - bonus) / 100 * wari1 * m1 / (m1 - 1);
 
             // ボーナス返済金額
-            decimal wari2, rate2, m3, ryogaku2;
+            decimal wari2, rate2, m2, ryogaku2;
             // Bonuses are paid twice a year, so the rate per bonus period is riritu / 200.
             wari2 = riritu / 200;
             rate2 = 1 + wari2;
-            m3 = 1;
+            m2 = 1;
             for (i = 0; i < nen * 2; i++) {
-                m3 *= rate2;
+                m2 *= rate2;
             }
-            ryogaku2 = (decimal)gankin * bonus / 100 * wari2 * m3 / (m3 - 1);
+            ryogaku2 = (decimal)gankin * bonus / 100 * wari2 * m2 / (m2 - 1);
             Bonus = (int)System.Math.Floor(ryogaku2);
 
             // 毎月の残金額
