@@ -8,7 +8,7 @@ namespace ganri {
             }
             System.Console.WriteLine("毎月の返済額: " + tuki);
             System.Console.WriteLine("ボーナス返済額: " + func.Bonus);
-            for (int i = 0; i < 35; i++) {
+            for (int i = 0; i < func.Zangaku.Length; i++) {
                 System.Console.WriteLine((i + 1) + "年目の残額: " + func.Zangaku[i]);
             }
         }

@@ -47,7 +47,7 @@ namespace ganri {
             sum1 = (decimal)gankin * (100 - bonus) / 100;
             sum2 = (decimal)gankin * bonus / 100;
 			// 計算
-            for (i = 1; i <= 35; i++) {
+            for (i = 1; i <= Zangaku.Length; i++) {
                 for (j = 1; j <= 12; j++) {
                     sum1 -= (ryogaku1 - sum1 * riritu / 1200);
                     if (j >= 1 && j <= 2) {

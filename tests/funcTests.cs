@@ -23,7 +23,7 @@ namespace ganri {
             Assert.Equal(9656, func.Ganri(1000000, 3m, 10, 0));
             Assert.Equal(912936, func.Zangaku[0]);
             Assert.True(func.Zangaku[8] > 0);
-            for (int i = 9; i < 35; i++) {
+            for (int i = 9; i < func.Zangaku.Length; i++) {
                 Assert.Equal(0, func.Zangaku[i]);
             }
         }
